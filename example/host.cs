@@ -83,7 +83,8 @@ public static class host {
 	static GameObject button(string name, GameObject parent, UnityAction push, float x, float y) {
 		GameObject g = child(name, parent, x, y);
 		g.AddComponent<Image>();
-		if(push != null) { g.AddComponent<Button>().onClick.AddListener(push); } else { g.AddComponent<Button>(); }
+		Button b = g.AddComponent<Button>();
+		if(push != null) { b.onClick.AddListener(push); }
 		return g;
 	}
 	// Sets a serialized field, as loading the scene file does.

@@ -56,22 +56,19 @@ public class share_iap_tests : game_test {
 		Assert.StartsWith("Upgrade to Full Version", host.find("text_iap", 0).GetComponent<Text>().text);
 
 		Button buy = host.find("btn_iap", 0).GetComponent<Button>();
-		foreach(string name in new[] { "btn_iap", "btn_restore" }) {
-			sounds.Clear();
-			host.tap(name, 0);
-			host.wait(40);
-			Assert.Equal(new[] { "se04btn" }, sounds);
-			Assert.False(general.save1.fullversion);
-			if(name == "btn_iap") {
-				Assert.False(buy.enabled);
-				host.tap(name, 0);
-				host.wait(100);
-				Assert.Equal(new[] { "se04btn" }, sounds);
-			}
-			host.wait(100);
-			Assert.True(buy.enabled);
-		}
-		Assert.False(File.Exists(Path.Combine(dir, "save.json")) && saved().fullversion);
+		sounds.Clear();
+		host.tap("btn_iap", 0);
+		host.wait(40);
+		host.tap("btn_iap", 0);
+		host.wait(105);
+		Assert.False(buy.enabled);
+		host.wait(10);
+		Assert.True(buy.enabled);
+		host.tap("btn_restore", 0);
+		host.wait(170);
+		Assert.Equal(new[] { "se04btn", "se04btn" }, sounds);
+		Assert.False(general.save1.fullversion);
+		Assert.False(saved().fullversion);
 
 		host.tap("btn_close", 0);
 		host.wait(2);
