@@ -1,6 +1,8 @@
 // Replacement for the iTween tweening library, written from the game's calls alone. Each tween is a
 // component on its object: after its delay it moves its value from where it then stands to the
 // target over its time (one second where none is given) by its ease, and ends exactly on the target.
+// A tween that begins ends the one of its kind already running on the object, so a tween started
+// again on each refresh does not pile up.
 using System;
 using System.Collections;
 using System.Linq;
@@ -54,6 +56,7 @@ public class iTween : MonoBehaviour {
 
 	void begin() {
 		begun = true;
+		foreach(iTween t in gameObject.components.OfType<iTween>().Where(t => t != this && t.begun && t.kind == kind).ToList()) { Destroy(t); }
 		from = get();
 		Vector3 v = kind == "rotate_add" ? new Vector3(0, 0, 0) : from;
 		if(args.ContainsKey("position")) { v = (Vector3)args["position"]; }

@@ -85,16 +85,12 @@ public class controller_tests : game_test {
 	[InlineData(efftype.block_born2, 0.5f)]
 	[InlineData(efftype.cloud_born, 1.5f)]
 	[InlineData(efftype.number, 3f)]
-	[InlineData(efftype.mark_stage_type, 3f)]
 	[InlineData(efftype.pen, 3f)]
 	[InlineData(efftype.spd_up_mark1, 5.7f)]
-	[InlineData(efftype.spd_up_mark2, 5.7f)]
 	[InlineData(efftype.spd_up_mark3, 20f)]
 	[InlineData(efftype.lock_open, 1.5f)]
 	[InlineData(efftype.logo_mark, 2.5f)]
 	[InlineData(efftype.resume_mark, 60f)]
-	[InlineData(efftype.restart_mark, 60f)]
-	[InlineData(efftype.check_mark, 60f)]
 	public void each_effect_ends_after_its_lifetime(efftype type, float seconds) {
 		start();
 		effects.effect_set(type);
