@@ -503,6 +503,8 @@ public class menu_main : MonoBehaviour
 		}else if(star >= 500){
 			tex_base = Resources.Load("img/t_img_tweet2") as Texture2D;
 		}
+		// The digits go on a copy, so the loaded background stays blank for the next share.
+		tex_base = Instantiate(tex_base);
 		// The four digit slots are 40 px wide. Each missing leading digit shifts the number 20 px
 		// left to keep it centred. For example, 345 starts at 244, so its digits are drawn at x =
 		// 284, 324 and 364.
@@ -570,6 +572,7 @@ public class menu_main : MonoBehaviour
 
 		byte[] png_data;
 		png_data = tex_base.EncodeToPNG();
+		Destroy(tex_base);
 
 		// Waiting for the end of the frame around the write lets the coroutine spread the work
 		// over frames before the share sheet opens.

@@ -62,6 +62,11 @@ public class Texture2D : Object {
 			}
 		}
 	}
+	internal Texture2D copy() {
+		Texture2D c = (Texture2D)MemberwiseClone();
+		c.pixels = (Color[])pixels.Clone();
+		return c;
+	}
 	public Color GetPixel(int x, int y) { return pixels[y * width + x]; }
 	public void SetPixel(int x, int y, Color color) { pixels[y * width + x] = color; }
 	public byte[] EncodeToPNG() {

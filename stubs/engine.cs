@@ -20,7 +20,7 @@ public class Object {
 	internal bool destroyed;
 
 	public static T Instantiate<T>(T original) where T : Object {
-		GameObject copy = (original as GameObject).copy_tree();
+		Object copy = original is Texture2D tex ? tex.copy() : (original as GameObject).copy_tree();
 		copy.name = original.name + "(Clone)";
 		return copy as T;
 	}

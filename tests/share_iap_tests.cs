@@ -14,6 +14,7 @@ public class share_iap_tests : game_test {
 		host.wait(3);
 		return Directory.GetFiles(Path.Combine(dir, "img")).Single();
 	}
+	static int[] white(Png png) { return Enumerable.Range(0, png.Width).Where(i => png.GetPixel(i, 100).R == 255).ToArray(); }
 
 	[Fact]
 	public void share_writes_the_picture_and_hands_it_on() {
@@ -26,6 +27,12 @@ public class share_iap_tests : game_test {
 			string file = share(45);
 			Assert.EndsWith(".png", file);
 			Assert.Contains("image " + file, output.ToString());
+
+			// A second share in the session draws the new total alone.
+			general.save1.stage[9].star = 7;
+			host.tap("btn_share", 0);
+			host.wait(3);
+			Assert.Equal(Enumerable.Range(324, 40), white(Png.Open(Directory.GetFiles(Path.Combine(dir, "img")).Single())));
 		} finally {
 			Console.SetOut(console);
 		}
@@ -40,8 +47,7 @@ public class share_iap_tests : game_test {
 	[InlineData(1200, 264, 4, 80)]
 	public void share_picture_draws_the_stars_in_their_slots_on_the_tier(int stars, int x, int digits, int grey) {
 		Png png = Png.Open(share(stars));
-		int[] white = Enumerable.Range(0, png.Width).Where(i => png.GetPixel(i, 100).R == 255).ToArray();
-		Assert.Equal(Enumerable.Range(x, digits * 40), white);
+		Assert.Equal(Enumerable.Range(x, digits * 40), white(png));
 		Assert.Equal(grey, png.GetPixel(0, 0).R);
 		Assert.Equal(new[] { grey, 255, 255, grey }, new[] { 79, 80, 143, 144 }.Select(y => (int)png.GetPixel(x, y).R));
 	}
