@@ -10,6 +10,9 @@ using Xunit;
 public class share_iap_tests : game_test {
 	string share(int stars) {
 		start(() => general.save1.stage[9].star = stars);
+		return share();
+	}
+	string share() {
 		host.tap("btn_share", 0);
 		host.wait(3);
 		return Directory.GetFiles(Path.Combine(dir, "img")).Single();
@@ -30,9 +33,7 @@ public class share_iap_tests : game_test {
 
 			// A second share in the session draws the new total alone.
 			general.save1.stage[9].star = 7;
-			host.tap("btn_share", 0);
-			host.wait(3);
-			Assert.Equal(Enumerable.Range(324, 40), white(Png.Open(Directory.GetFiles(Path.Combine(dir, "img")).Single())));
+			Assert.Equal(Enumerable.Range(324, 40), white(Png.Open(share())));
 		} finally {
 			Console.SetOut(console);
 		}
