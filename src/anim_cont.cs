@@ -54,7 +54,7 @@ public class anim_cont : MonoBehaviour {
 
 
 	//雨エフェクト
-	public void rain_effect() { effect_set(efftype.rain,new Vector3((float)Random.Range(-320,320),608f,0f)); }
+	public void rain_effect() { effect_set(efftype.rain,new Vector3(Random.Range(-320,320),608f,0f)); }
 
 
 
@@ -86,10 +86,10 @@ public class anim_cont : MonoBehaviour {
 	public void effect_set(efftype type,Vector3 pos1,Vector3 pos2,int prm1,int prm2) {
 		//----------エフェクト初期化----------
 		for(int num=0;num<EFFECT_MAX;num++) {
-			// A slot counts as free when its type is numerically 0. Slots are written in place
+			// A slot counts as free when its type is none. Slots are written in place
 			// through the index and are never allocated, so effect must stay a value type. Copying
 			// an element into a local and changing that copy would not update the pool.
-			if((int)effdata[num].type==0) {
+			if(effdata[num].type==efftype.none) {
 				// cnt and time must be reset because the slot may be a reused one that still holds
 				// the old effect's counters.
 				effdata[num].cnt=0;
@@ -105,7 +105,7 @@ public class anim_cont : MonoBehaviour {
 				case efftype.none: break;
 				case efftype.circle:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_sprite64x64",37);//丸
 					// The parent is set before localPosition, so pos1 is read relative to
 					// field_effect or field_play. Swapping the two steps would place the sprite
@@ -120,7 +120,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.cloud:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_cloud2",typeof(Sprite));
 					effdata[num].obj.GetComponent<SpriteRenderer>().color=new Color(1f,1f,1f,0.5f);
 					effdata[num].obj.transform.parent=field_effect.transform;
@@ -133,7 +133,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.particle1:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_sprite32x32",12);//マル
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -149,7 +149,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.smoke:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_cloud_s2",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_play.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -162,7 +162,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.block_del1:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_block1",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_play.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -172,7 +172,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.block_del2:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_block2",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_play.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -182,7 +182,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.bonus_move:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					// prm1 selects the frame in the sprite sheet. The sprite grows for 0.2 s, then
 					// moves to pos2 until 1 s, when the slot is freed.
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_sprite64x64",(int)effdata[num].prm1);//光る星
@@ -195,7 +195,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.light:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					if(Random.Range(0,2)==0) { effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_eff_light1",typeof(Sprite)); }
 					else { effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_eff_light2",typeof(Sprite)); }
 					effdata[num].obj.GetComponent<SpriteRenderer>().color=new Color(1f,1f,1f,0f);
@@ -209,7 +209,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.clear_circle:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_eff_circle",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.GetComponent<SpriteRenderer>().color=new Color(1f,1f,1f,0.2f);
@@ -220,7 +220,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.rain:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_eff_rain",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -231,7 +231,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.leaf:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					// The leaf sprite alternates with the parity of the slot index, not with a
 					// random draw.
 					if(num%2==0) { effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_sprite32x32",14); }
@@ -253,7 +253,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.block_born1:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_block1",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_play.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -263,7 +263,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.block_born2:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_block2",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_play.transform;
 					// The block starts 12 units right of pos1 and slides back while it grows.
@@ -275,7 +275,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.cloud_born:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_cloud_s1",typeof(Sprite));
 					effdata[num].obj.GetComponent<SpriteRenderer>().color=new Color(1f,1f,1f,0f);
 					effdata[num].obj.transform.parent=field_play.transform;
@@ -287,7 +287,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.number:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_number",(int)effdata[num].prm1);
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -299,7 +299,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.mark_stage_type:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					// prm1 0 shows the random-stage mark and any other value shows the quiz mark.
 					if(prm1==0) { effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_mark_random",typeof(Sprite)); }//ランダム
 					else { effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_mark_quiz",typeof(Sprite)); }
@@ -311,7 +311,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.pen:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_eff_pen",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_play.transform;
 					// The pen enters from (+160,-400) over 1 s and waits 0.2 s. It then slides 640
@@ -327,7 +327,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.resume_mark:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_btn_go",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(0f,-432f,0f);
@@ -338,7 +338,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.restart_mark:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_btn_restart",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(0f,-432f,0f);
@@ -347,7 +347,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.check_mark:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_img_clear",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(0f,0f,0f);
@@ -356,7 +356,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.spd_up_mark1:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_mark_speedup",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(240f,-120f,-1f);
@@ -364,7 +364,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.spd_up_mark2:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_mark_speedup2",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(240f,-176f,0f);
@@ -372,7 +372,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.spd_up_mark3:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_sprite32x32",13);//光る丸
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(160f,0f,0f);
@@ -386,7 +386,7 @@ public class anim_cont : MonoBehaviour {
 
 				case efftype.lock_open:
 					//オブジェクト設定
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=general.sprite_from_file("t_sprite32x32",16);//キラキラ
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=pos1;
@@ -398,7 +398,7 @@ public class anim_cont : MonoBehaviour {
 					break;
 
 				case efftype.logo_mark:
-					effdata[num].obj=(GameObject)Instantiate(pf_sprite);
+					effdata[num].obj=Instantiate(pf_sprite);
 					effdata[num].obj.GetComponent<SpriteRenderer>().sprite=(Sprite)Resources.Load("img/t_logo",typeof(Sprite));
 					effdata[num].obj.transform.parent=field_effect.transform;
 					effdata[num].obj.transform.localPosition=new Vector3(0f,40f,0f);
@@ -525,7 +525,7 @@ public class anim_cont : MonoBehaviour {
 		// end_num shrinks by at most one slot per frame, and only while the top slot is free. One
 		// long-lived effect in a high slot keeps the scan range wide even when the slots below it
 		// are empty.
-		if((int)effdata[end_num].type==0 && end_num>0) { end_num--; }
+		if(effdata[end_num].type==efftype.none && end_num>0) { end_num--; }
 	}
 
 	//タイプを数える
@@ -561,7 +561,7 @@ public class anim_cont : MonoBehaviour {
 	//全てのエフェクトを削除
 	public void delete_effect_all() {
 		for(int num=0;num<=end_num;num++) {
-			if((int)effdata[num].type!=0) {
+			if(effdata[num].type!=efftype.none) {
 				effdata[num].type=efftype.none;
 				iTween.Stop(effdata[num].obj);
 				Destroy(effdata[num].obj);
@@ -574,11 +574,11 @@ public class anim_cont : MonoBehaviour {
 	/// </summary>
 	public void delete_effect_all2() {
 		for(int num=0;num<=end_num;num++) {
-			if((int)effdata[num].type!=0) {
-				if((int)effdata[num].type==(int)efftype.cloud) { continue; }
-				if((int)effdata[num].type==(int)efftype.leaf) { continue; }
-				if((int)effdata[num].type==(int)efftype.light) { continue; }
-				if((int)effdata[num].type==(int)efftype.particle1) { continue; }
+			if(effdata[num].type!=efftype.none) {
+				if(effdata[num].type==efftype.cloud) { continue; }
+				if(effdata[num].type==efftype.leaf) { continue; }
+				if(effdata[num].type==efftype.light) { continue; }
+				if(effdata[num].type==efftype.particle1) { continue; }
 				effdata[num].type=efftype.none;
 				iTween.Stop(effdata[num].obj);
 				Destroy(effdata[num].obj);
