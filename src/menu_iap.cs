@@ -64,7 +64,7 @@ public class menu_iap : MonoBehaviour
 
 	public void push_menu_close(){
 		general.mainmode_next=main_mode.MENU1;
-		sound1.PlaySound(3,1f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1f);
 	}
 
 
@@ -76,7 +76,7 @@ public class menu_iap : MonoBehaviour
 	}
 
 	IEnumerator payment(){
-		sound1.PlaySound(3,1f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1f);
 		btn_iap.transform.localScale=new Vector3(0.9f,0.9f,1);
 		iTween.ScaleTo(btn_iap, iTween.Hash("x",1f,"y",1f,"time",0.5f,"easeType",iTween.EaseType.easeOutElastic));
 		// Matches the 0.5 s bounce, so the animation ends before the store is called.
@@ -91,7 +91,7 @@ public class menu_iap : MonoBehaviour
 	}	
 
 	IEnumerator restore(){
-		sound1.PlaySound(3,1f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1f);
 		btn_restore.transform.localScale=new Vector3(0.5f,0.5f,1);
 		iTween.ScaleTo(btn_restore, iTween.Hash("x",1f,"y",1f,"time",0.75f,"easeType",iTween.EaseType.easeOutElastic));
 		// Matches the 0.75 s bounce time.

@@ -97,7 +97,7 @@ public class menu_main : MonoBehaviour
 			break;
 			case menu_mode.TO_PLAY:
 				if(cnt == 1){
-					sound1.PlaySound(1);
+					sound1.PlaySound(sound_cont.SE_BTN2);
 				}
 				if(cnt == 30){
 					general.mainmode_next = main_mode.PLAY;
@@ -109,7 +109,7 @@ public class menu_main : MonoBehaviour
 			case menu_mode.PAGE_UP1:
 				if(cnt == 1){
 					iTween.MoveTo(page,iTween.Hash("position",new Vector3(-640,0,0),"time",0.1f , "islocal",true ,"easeType",iTween.EaseType.linear  ));
-					sound1.PlaySound(16);
+					sound1.PlaySound(sound_cont.SE_OPEN);
 				}
 				if(cnt == 10){
 					nextmode = menu_mode.PAGE_UP2;
@@ -135,7 +135,7 @@ public class menu_main : MonoBehaviour
 			case menu_mode.PAGE_DOWN1:
 				if(cnt == 1){
 					iTween.MoveTo(page,iTween.Hash("position",new Vector3(640,0,0),"time",0.1f , "islocal",true ,"easeType",iTween.EaseType.linear  ));
-					sound1.PlaySound(16);
+					sound1.PlaySound(sound_cont.SE_OPEN);
 				}
 				if(cnt == 10){
 					nextmode = menu_mode.PAGE_DOWN2;
@@ -311,7 +311,7 @@ public class menu_main : MonoBehaviour
 							// The effect is placed relative to the same grid, offset 48 left and
 							// 80 down, with z -50 to draw in front.
 							anim_cont1.effect_set(efftype.lock_open,new Vector3((i%4)*160-240-48,-(i/4)*176+346-80 ,- 50));
-							sound1.PlaySound(21);
+							sound1.PlaySound(sound_cont.SE_OPEN2);
 							general.data_save();
 							stage_disp(i,stg);
 						}
@@ -410,12 +410,12 @@ public class menu_main : MonoBehaviour
 		iTween.ScaleTo(btn_credit,iTween.Hash("x",1f, "y",1f ,  "time",1f , "easeType",iTween.EaseType.easeOutElastic  ));
 		general.mainmode_next = main_mode.CREDIT;
 		close_scene();
-		sound1.PlaySound(3,1.2f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1.2f);
 	}
 	public void push_ad_btn(){
 		btn_ad.transform.localScale = new Vector3(0.5f,0.5f,1);
 		iTween.ScaleTo(btn_ad,iTween.Hash("x",1f, "y",1f ,  "time",1f , "easeType",iTween.EaseType.easeOutElastic  ));
-		sound1.PlaySound(3,1.2f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1.2f);
 		general.rwtype = reward_type.time;
 		general.start_movie_reward();
 	}
@@ -424,7 +424,7 @@ public class menu_main : MonoBehaviour
 		iTween.ScaleTo(btn_iap,iTween.Hash("x",1f, "y",1f ,  "time",1f , "easeType",iTween.EaseType.easeOutElastic  ));
 		general.mainmode_next = main_mode.IAP;
 		close_scene();
-		sound1.PlaySound(3,1.2f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1.2f);
 	}
 	public void push_btn_se(){
 		btn_se.transform.localScale = new Vector3(0.5f,0.5f,1);
@@ -434,7 +434,7 @@ public class menu_main : MonoBehaviour
 		}else{
 			general.save1.volume_se = 0;
 		}
-		sound1.PlaySound(3,1.2f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1.2f);
 		disp_sound_btn();
 	}
 	public void push_btn_bgm(){
@@ -448,7 +448,7 @@ public class menu_main : MonoBehaviour
 			sound1.bgm_stop();
 		}
 		disp_sound_btn();
-		sound1.PlaySound(3,1.2f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1.2f);
 	}
 	void disp_sound_btn(){
 		if(general.save1.volume_se == 1){
@@ -466,7 +466,7 @@ public class menu_main : MonoBehaviour
 	public void push_btn_sns(){
 		btn_share.transform.localScale = new Vector3(0.5f,0.5f,1);
 		iTween.ScaleTo(btn_share,iTween.Hash("x",1f, "y",1f ,  "time",1f , "easeType",iTween.EaseType.easeOutElastic  ));
-		sound1.PlaySound(3,1.2f);
+		sound1.PlaySound(sound_cont.SE_BTN4,1.2f);
 		StartCoroutine(share1());
 	}
 	public IEnumerator share1(){
