@@ -269,7 +269,7 @@ public class anim_cont : MonoBehaviour {
 					// The block starts 12 units right of pos1 and slides back while it grows.
 					effdata[num].obj.transform.localPosition=new Vector3(pos1.x+12f,pos1.y,pos1.z);
 					effdata[num].obj.transform.localScale=new Vector3(0.25f,0.25f,1f);
-					iTween.MoveTo(effdata[num].obj,iTween.Hash("position",new Vector3(pos1.x,pos1.y,pos1.z),"time",(0.5f),"islocal",true,"easeType",iTween.EaseType.easeOutQuart));
+					iTween.MoveTo(effdata[num].obj,iTween.Hash("position",pos1,"time",(0.5f),"islocal",true,"easeType",iTween.EaseType.easeOutQuart));
 					iTween.ScaleTo(effdata[num].obj,iTween.Hash("x",1f,"y",1f,"time",(0.5f),"easeType",iTween.EaseType.easeOutQuart));
 					break;
 

@@ -582,8 +582,7 @@ public class menu_main : MonoBehaviour
 
 		string text = general.string_localize("#Tenosel \n iOS: https://ios.app.example/get \n Android: https://android.app.example/get \n","#Tenosel \n iOS: https://ios.app.example/get \n Android: https://android.app.example/get \n");				// Initial share message.
 		string url = null;		// URL to share (Android & iOS)
-		string path = fileName;			// URL to share (Android & iOS)
-		SocialConnector.Share (text, url, path);
+		SocialConnector.Share (text, url, fileName);
 	}
 
 }
